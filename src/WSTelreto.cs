@@ -5,10 +5,7 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Web.Services.WebServiceBindingAttribute(Name="WSTelretoSoap", Namespace="https://telreto.example/")]
+namespace SolraNor {
 public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
     /// <remarks/>
@@ -724,4 +721,23 @@ public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientPro
     public void LoadPTProdottiAsync(string prov, string idpt, string tipo) {
         this.LoadPTProdottiAsync(prov, idpt, tipo, null);
     }
+    
+    /// <remarks/>
+    public void LoadPTProdottiAsync(string prov, string idpt, string tipo, object userState) {
+        if ((this.LoadPTProdottiOperationCompleted == null)) {
+            this.LoadPTProdottiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadPTProdottiOperationCompleted);
+        }
+        this.InvokeAsync("LoadPTProdotti", new object[] {
+                    prov,
+                    idpt,
+                    tipo}, this.LoadPTProdottiOperationCompleted, userState);
+    }
+    
+    private void OnLoadPTProdottiOperationCompleted(object arg) {
+        if ((this.LoadPTProdottiCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.LoadPTProdottiCompleted(this, new LoadPTProdottiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
+    }
+}
 }

@@ -1,5 +1,43 @@
-namespace ServiceReference1 {
+namespace SolraNor {
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://telreto.it/PT_CambiaDate", RequestNamespace="https://telreto.it/", ResponseNamespace="https://telreto.it/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public OssigenoPTList PT_CambiaDate(string prov, int idpt, string inizio, string fine) {
+            object[] results = this.Invoke("PT_CambiaDate", new object[] {
+                        prov,
+                        idpt,
+                        inizio,
+                        fine});
+            return ((OssigenoPTList)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginPT_CambiaDate(string prov, int idpt, string inizio, string fine, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("PT_CambiaDate", new object[] {
+                        prov,
+                        idpt,
+                        inizio,
+                        fine}, callback, asyncState);
+        }
+        
+        public OssigenoPTList EndPT_CambiaDate(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((OssigenoPTList)(results[0]));
+        }
+        
+        public void PT_CambiaDateAsync(string prov, int idpt, string inizio, string fine) {
+            this.PT_CambiaDateAsync(prov, idpt, inizio, fine, null);
+        }
+        
+        public void PT_CambiaDateAsync(string prov, int idpt, string inizio, string fine, object userState) {
+            if ((this.PT_CambiaDateOperationCompleted == null)) {
+                this.PT_CambiaDateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPT_CambiaDateOperationCompleted);
+            }
+            this.InvokeAsync("PT_CambiaDate", new object[] {
+                        prov,
+                        idpt,
+                        inizio,
+                        fine}, this.PT_CambiaDateOperationCompleted, userState);
+        }
 
         private void OnPT_CambiaDateOperationCompleted(object arg) {
             if ((this.PT_CambiaDateCompleted != null)) {

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace WSPT {
+namespace SolraNor {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]

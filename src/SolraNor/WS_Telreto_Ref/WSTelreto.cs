@@ -1,4 +1,4 @@
-namespace SolraNor.WS_Telreto_Ref {
+namespace SolraNor {
     
     
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {

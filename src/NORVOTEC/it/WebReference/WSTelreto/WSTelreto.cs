@@ -1,4 +1,4 @@
-namespace NORVOTEC.it.WebReference.WSTelreto {
+namespace SolraNor {
     public partial class WSTelreto : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public System.IAsyncResult BeginChiudiERinnovaStandard(string prov, string lastid, string codfisc, string idtemplate, string specialista, string UserUniqueId, System.AsyncCallback callback, object asyncState) {
