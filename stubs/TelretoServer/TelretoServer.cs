@@ -58,7 +58,7 @@ namespace TelretoServer {
             }
             else {
                 context.Response.StatusCode = 500;
-                body = "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>No data for " + operation + "</faultstring></soap:Fault>";
+                body = "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>No data for " + operation + "</faultstring><detail /></soap:Fault>";
             }
             byte[] bytes = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?>"
                 + "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + body + "</soap:Body></soap:Envelope>");
