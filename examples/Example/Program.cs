@@ -19,8 +19,13 @@ namespace Example {
             
             ManualResetEvent done = new ManualResetEvent(false);
             service.FindPTCompleted += delegate(object sender, FindPTCompletedEventArgs e) {
-                foreach (PT pt in e.Result) {
-                    Console.WriteLine("PT " + pt.ID + " " + pt.Nome + " " + pt.Inizio + " - " + pt.Fine);
+                if ((e.Error != null)) {
+                    Console.WriteLine("FindPT failed: " + e.Error.Message);
+                }
+                else {
+                    foreach (PT pt in e.Result) {
+                        Console.WriteLine("PT " + pt.ID + " " + pt.Nome + " " + pt.Inizio + " - " + pt.Fine);
+                    }
                 }
                 done.Set();
             };
