@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using System.Security.Cryptography;
 using System.Web.Services.Protocols;
 
 namespace SolraNor
